@@ -1,0 +1,38 @@
+/// <summary>
+/// Reads the values of the embedded resource one after another, in the layout of
+/// System.IO.BinaryReader. Each call takes the next value from the stream it was given.
+/// </summary>
+internal class ReaderHolder
+{
+    private readonly System.IO.BinaryReader reader;
+
+    internal ReaderHolder(System.IO.Stream stream)
+    {
+        reader = new System.IO.BinaryReader(stream);
+    }
+
+    internal string ky()
+    {
+        return reader.ReadString();
+    }
+
+    internal sbyte kz()
+    {
+        return reader.ReadSByte();
+    }
+
+    internal int le()
+    {
+        return reader.ReadInt32();
+    }
+
+    internal float a()
+    {
+        return reader.ReadSingle();
+    }
+
+    internal double b()
+    {
+        return reader.ReadDouble();
+    }
+}
