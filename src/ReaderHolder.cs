@@ -11,27 +11,27 @@ internal class ReaderHolder
         reader = new System.IO.BinaryReader(stream);
     }
 
-    internal string ky()
+    internal string ReadString()
     {
         return reader.ReadString();
     }
 
-    internal sbyte kz()
+    internal sbyte ReadSByte()
     {
         return reader.ReadSByte();
     }
 
-    internal int le()
+    internal int ReadInt32()
     {
         return reader.ReadInt32();
     }
 
-    internal float a()
+    internal float ReadSingle()
     {
         return reader.ReadSingle();
     }
 
-    internal double b()
+    internal double ReadDouble()
     {
         return reader.ReadDouble();
     }

@@ -22,11 +22,11 @@ public class ResourceSettingsTests
         writer.Flush();
         stream.Position = 0;
         ReaderHolder reader = new ReaderHolder(stream);
-        Assert.Equal("arm", reader.ky());
-        Assert.Equal(-5, reader.kz());
-        Assert.Equal(1234567, reader.le());
-        Assert.Equal(1.5f, reader.a());
-        Assert.Equal(-2.25, reader.b());
-        Assert.Throws<System.IO.EndOfStreamException>(() => reader.le());
+        Assert.Equal("arm", reader.ReadString());
+        Assert.Equal(-5, reader.ReadSByte());
+        Assert.Equal(1234567, reader.ReadInt32());
+        Assert.Equal(1.5f, reader.ReadSingle());
+        Assert.Equal(-2.25, reader.ReadDouble());
+        Assert.Throws<System.IO.EndOfStreamException>(() => reader.ReadInt32());
     }
 }
