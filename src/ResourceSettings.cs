@@ -1750,7 +1750,7 @@ internal static class ResourceSettings
         System.IO.Stream manifestResourceStream = executingAssembly.GetManifestResourceStream("0");
         // Every value below comes from this one reader object. The stream is handed over once, and
         // nothing in this constructor opens or reads it again.
-        ReaderHolder reader = new ReaderHolder(AesCipher.lh(manifestResourceStream));
+        ReaderHolder reader = new ReaderHolder(AesCipher.Decrypt(manifestResourceStream));
         // The assignments must keep exactly this order. Each call on the same reader gives the
         // value for the next field, so inserting, removing or swapping one line shifts the value
         // every later field receives. A value added to the data is safest taken after Number168,
