@@ -1743,7 +1743,7 @@ internal static class ResourceSettings
     {
         // GetExecutingAssembly returns the assembly that contains this code. The resource must be
         // embedded in this same assembly, not in the entry assembly or a satellite assembly.
-        System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+        Assembly executingAssembly = Assembly.GetExecutingAssembly();
         // Manifest resource names are matched exactly and case-sensitively.
         // GetManifestResourceStream returns null when no resource has that name, so renaming the
         // embedded resource breaks startup here.
